@@ -18,7 +18,7 @@ namespace BiggerBag
                 int count = DomainManager.Character.GetSomeoneKidnapCharacters(taiwuCharId).GetCount();
                 // Only raises the limit, never lowers it. For example, a limit of 3 with 5
                 // captives held becomes 5.
-                if (__result< count)__result = count;
+                if (__result < count) __result = count;
             }
         }
     }
